@@ -22,10 +22,13 @@ namespace EvdeZa.Tests
 			Assert.Equal(10, trans.OnGetFontSize(iLangaugeMode, bDefault));
 		}
 
-		[Fact]
-		public void KannadaModeTranslatesIntoNudiText()
+		[Theory]
+		[InlineData("Open", "vÉgÉ")]
+		[InlineData("Objective Option-E ", "§ºÀÄ DAiÉÄÌ - G")]
+		[InlineData("Objective Option-F ", "§ºÀÄ DAiÉÄÌ - H")]
+		public void KannadaModeTranslatesIntoNudiText(string sInString, string sExpected)
 		{
-			Assert.Equal("vÉgÉ", trans.OnTranslate(LangaugeTrans.YI_KANNADA_LANGAUGE, "Open", false, true));
+			Assert.Equal(sExpected, trans.OnTranslate(LangaugeTrans.YI_KANNADA_LANGAUGE, sInString, false, true));
 		}
 
 		[Theory]

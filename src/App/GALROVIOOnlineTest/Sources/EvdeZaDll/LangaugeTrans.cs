@@ -279,11 +279,11 @@ namespace EvdeZa
 				}
 				else if(sInString == "Objective Option-E ")
 				{
-					return "§ºÀÄ DAiÉÄÌ - C";
+					return "§ºÀÄ DAiÉÄÌ - G";
 				}
 				else if(sInString == "Objective Option-F ")
 				{
-					return "§ºÀÄ DAiÉÄÌ - C";
+					return "§ºÀÄ DAiÉÄÌ - H";
 				}
 				else if(sInString == "Insert")
 				{
