@@ -13,16 +13,16 @@ namespace EvdeZa
 			{
 				if(bDefault)
 				{
-					return String.Format("Arial Unicode MS");
+					return "Arial Unicode MS";
 			    }
 				else
 				{
-					return String.Format("Nudi 01 e");
+					return "Nudi 01 e";
 				}
 			}
 			else
 			{
-				return String.Format("Arial Unicode MS");
+				return "Arial Unicode MS";
 			}
 		}
 
@@ -53,53 +53,53 @@ namespace EvdeZa
 			}
 			if(iLangaugeMode == YI_KANNADA_LANGAUGE)
 			{
-				if(sInString == String.Format("A"))
+				if(sInString == "A")
 				{
-					return String.Format("C");
+					return "C";
 				}
-				else if(sInString == String.Format("B"))
+				else if(sInString == "B")
 				{
-					return String.Format("D");
+					return "D";
 				}
-				else if(sInString == String.Format("C"))
+				else if(sInString == "C")
 				{
-					return String.Format("E");
+					return "E";
 				}
-				else if(sInString == String.Format("D"))
+				else if(sInString == "D")
 				{
-					return String.Format("F");
+					return "F";
 				}
-				else if(sInString == String.Format("E"))
+				else if(sInString == "E")
 				{
-					return String.Format("ಉ");
+					return "ಉ";
 				}
-				else if(sInString == String.Format("F"))
+				else if(sInString == "F")
 				{
-					return String.Format("H");
+					return "H";
 				}
-				else if(sInString == String.Format("A. "))
+				else if(sInString == "A. ")
 				{
-						return String.Format("C) ");
+						return "C) ";
 				}
-				else if(sInString == String.Format("B. "))
+				else if(sInString == "B. ")
 				{
-						return String.Format("D) ");
+						return "D) ";
 				}
-				else if(sInString == String.Format("C. "))
+				else if(sInString == "C. ")
 				{
-						return String.Format("E) ");
+						return "E) ";
 				}
-				else if(sInString == String.Format("D. "))
+				else if(sInString == "D. ")
 				{
 					return "F) ";
 				}
-				else if(sInString == String.Format("E. "))
+				else if(sInString == "E. ")
 				{
-					return String.Format("ಉ. ");
+					return "ಉ. ";
 				}
-				else if(sInString == String.Format("F. "))
+				else if(sInString == "F. ")
 				{
-					return String.Format("ಊ. ");
+					return "ಊ. ";
 				}
 				else if(sInString == "Right Answer:: ")
 				{
